@@ -21,7 +21,7 @@ namespace MicroFour.StrataFrame.Application
 
 		public static void RunApplication()
 		{
-			System.Windows.Forms.Application.ThreadException += (sender, e) => UnhandledExceptionFound?.Invoke(new UnhandledExceptionFoundEventArgs(e.Exception));
+			System.Windows.Forms.Application.ThreadException += (sender, e) => UnhandledExceptionFound?.Invoke(new UnhandledExceptionFoundEventArgs());
 			InitializingApplicationEventArgs init = new InitializingApplicationEventArgs();
 			InitializingApplication?.Invoke(init);
 			SetDataSources?.Invoke();
@@ -53,11 +53,5 @@ namespace MicroFour.StrataFrame.Application
 
 	public class UnhandledExceptionFoundEventArgs : EventArgs
 	{
-		public UnhandledExceptionFoundEventArgs(Exception exception)
-		{
-			Exception = exception;
-		}
-
-		public Exception Exception { get; }
 	}
 }
